@@ -4,6 +4,7 @@ using System.Windows;
 using System.Drawing;
 
 using TorvaZa.ConnectedComponentsWorkbench.DeviceConfigurationPresenterInterface;
+using TorvaZa.ConnectedComponentsWorkbench.DeviceConfigurationPresenterInterface.ViewModel.UPModule;
 using TorvaZa.ConnectedComponentsWorkbench.Micro800DeviceDetailsFeaturePages;
 
 namespace TorvaZa.ConnectedComponentsWorkbench.Micro800PageCreator
@@ -14,7 +15,7 @@ namespace TorvaZa.ConnectedComponentsWorkbench.Micro800PageCreator
     /// </summary>
     public class UnknownModuleCtrlCreator : IMicro800PageCreator
     {
-        TorvaZa.ConnectedComponentsWorkbench.DeviceConfigurationPresenterInterface.ViewModel.UPModule.UPUnknownModuleViewModel _viewModel;
+        UPUnknownModuleViewModel _viewModel;
 
         public UnknownModuleCtrlCreator()
         {
@@ -27,7 +28,7 @@ namespace TorvaZa.ConnectedComponentsWorkbench.Micro800PageCreator
             // Slot read below throws.
             DeviceInfoTreeTagUP upTag = tag as DeviceInfoTreeTagUP;
 
-            System.Windows.Controls.UserControl wpfControl = new TorvaZa.ConnectedComponentsWorkbench.Micro800DeviceDetailsFeaturePages.UnknownModule();
+            System.Windows.Controls.UserControl wpfControl = new UnknownModule();
             if (wpfControl == null)
             {
                 return null;
@@ -35,7 +36,7 @@ namespace TorvaZa.ConnectedComponentsWorkbench.Micro800PageCreator
 
             // A fresh view model is made per call, so the field only holds the one for the last
             // page built.
-            _viewModel = new TorvaZa.ConnectedComponentsWorkbench.DeviceConfigurationPresenterInterface.ViewModel.UPModule.UPUnknownModuleViewModel(upTag.Slot);
+            _viewModel = new UPUnknownModuleViewModel(upTag.Slot);
             wpfControl.DataContext = _viewModel;
             // Registers the view so the view model can release it when the page is torn down.
             _viewModel.HookUpViewForCleanUp(wpfControl);
