@@ -77,8 +77,7 @@ namespace TorvaZa.ConnectedComponentsWorkbench.Micro800PageCreator
             // user always sees something.
             if (control == null)
             {
-                UnknownModuleCtrlCreator ctrlCreator = new UnknownModuleCtrlCreator();
-                control = ctrlCreator.CreateControl(deviceInfoTTag);
+                control = new UnknownModuleCtrlCreator().CreateControl(deviceInfoTTag);
             }
 
             return control;

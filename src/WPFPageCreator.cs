@@ -12,8 +12,7 @@ namespace TorvaZa.ConnectedComponentsWorkbench.Micro800PageCreator
     {
         public UserControl CreateControl(DeviceInfoTreeTag tag)
         {
-            UserControl wpfControl = FeaturePagesUIFactory.GetUserControl(tag);
-            return wpfControl;
+            return FeaturePagesUIFactory.GetUserControl(tag);
         }
     }
 }
